@@ -1,0 +1,44 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Domain.Entities.Sqlite;
+
+/// <summary>
+/// Records a withdrawal of protective equipment.
+/// </summary>
+[Table("RETIRAR_EPI")]
+public class RetirarEpi
+{
+    [Key]
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [Column("ID")]
+    public int Id { get; set; }
+
+    [Required]
+    [Column("COD_FUNCIONARIO")]
+    public int CodFuncionario { get; set; }
+
+    [Required]
+    [Column("C_PROD")]
+    public string CProd { get; set; }
+
+    [Required]
+    [Column("QTD_RETIRADA")]
+    public double QtdRetirada { get; set; }
+
+    [Required]
+    [Column("DT_MODIF")]
+    public string DtModif { get; set; }
+
+    /// <summary>
+    /// The key is CodFuncionario, matched against the employee's key, not against Codigo.
+    /// </summary>
+    [ForeignKey("CodFuncionario")]
+    public Funcionario Funcionario { get; set; }
+
+    /// <summary>
+    /// CProd is a string used as the key for Produto.
+    /// </summary>
+    [ForeignKey("CProd")]
+    public Produto Produto { get; set; }
+}
