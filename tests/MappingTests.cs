@@ -1,0 +1,55 @@
+using Domain.Entities.Sqlite;
+using Microsoft.Data.Sqlite;
+using Microsoft.EntityFrameworkCore;
+
+namespace Domain.Tests;
+
+public class MappingTests
+{
+    // A context as the calling program holds it: it declares the RetirarEpi to Produto relation
+    // on Produto.CProd, as RetirarEpi's comment leaves to it.
+    private class EpiContext(SqliteConnection connection) : DbContext
+    {
+        public DbSet<Departamento> Departamentos => Set<Departamento>();
+        public DbSet<Funcionario> Funcionarios => Set<Funcionario>();
+        public DbSet<Produto> Produtos => Set<Produto>();
+        public DbSet<ProdutoMov> Movimentos => Set<ProdutoMov>();
+        public DbSet<RetirarEpi> Retiradas => Set<RetirarEpi>();
+
+        protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(connection);
+
+        protected override void OnModelCreating(ModelBuilder modelBuilder) =>
+            modelBuilder.Entity<RetirarEpi>().HasOne(r => r.Produto).WithMany()
+                .HasForeignKey(r => r.CProd).HasPrincipalKey(p => p.CProd);
+    }
+
+    [Fact]
+    public void SqliteEntitiesRoundTripWithTheirRelations()
+    {
+        using var connection = new SqliteConnection("Data Source=:memory:");
+        connection.Open();
+
+        using (var context = new EpiContext(connection))
+        {
+            context.Database.EnsureCreated();
+            context.Departamentos.Add(new Departamento { CCusto = 10, NDepartamento = "Almoxarifado" });
+            context.Funcionarios.Add(new Funcionario { Id = 1, Codigo = 500, NColaborador = "Ana", NCargo = "Operadora", CCusto = 10 });
+            context.Produtos.Add(new Produto { Id = 7, CProd = "2072070001", Descricao = "Luva", Grupo = 3 });
+            context.Movimentos.Add(new ProdutoMov { Id = 1, IdCProd = 7, IdFuncionario = 1, QuantidadeOmega = 40, QtdRetirada = 12.5, DtEntrada = "2026-12-14" });
+            context.Retiradas.Add(new RetirarEpi { Id = 1, CodFuncionario = 1, CProd = "2072070001", QtdRetirada = 2, DtModif = "2026-12-14" });
+            context.SaveChanges();
+        }
+
+        using (var context = new EpiContext(connection))
+        {
+            var movimento = context.Movimentos.Include(m => m.Produto)
+                .Include(m => m.Funcionario).ThenInclude(f => f.Departamento).Single();
+            Assert.Equal("Luva", movimento.Produto.Descricao);
+            Assert.Equal("Almoxarifado", movimento.Funcionario.Departamento.NDepartamento);
+            Assert.Equal(27.5, movimento.Saldo);
+
+            var retirada = context.Retiradas.Include(r => r.Produto).Single();
+            Assert.Equal(7, retirada.Produto.Id);
+        }
+    }
+}
