@@ -7,12 +7,14 @@ namespace Domain.Tests;
 
 public class ValidationTests
 {
-    private static List<string?> Errors(object model)
+    private static List<ValidationResult> Validate(object model)
     {
         var results = new List<ValidationResult>();
         Validator.TryValidateObject(model, new ValidationContext(model), results, validateAllProperties: true);
-        return results.Select(r => r.ErrorMessage).ToList();
+        return results;
     }
+
+    private static List<string?> Errors(object model) => Validate(model).Select(r => r.ErrorMessage).ToList();
 
     [Fact]
     public void OperatingSystemIsLinuxOnTheTestMachines()
@@ -86,9 +88,7 @@ public class ValidationTests
         var filled = new Pelrotia { Cabecalho = "Título", Corpo = "Corpo", Rodape1 = "R1", Rodape2 = "R2" };
         Assert.Empty(Errors(filled));
 
-        var results = new List<ValidationResult>();
-        var empty = new Pelrotia();
-        Validator.TryValidateObject(empty, new ValidationContext(empty), results, validateAllProperties: true);
+        var results = Validate(new Pelrotia());
         Assert.All(results, r => Assert.Equal("O valor é requerido", r.ErrorMessage));
         Assert.Equal(new[] { "Cabecalho", "Corpo", "Rodape1", "Rodape2" }, results.SelectMany(r => r.MemberNames));
     }
