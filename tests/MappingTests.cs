@@ -1,3 +1,4 @@
+using Domain.Entities;
 using Domain.Entities.Sqlite;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
@@ -50,6 +51,46 @@ public class MappingTests
 
             var retirada = context.Retiradas.Include(r => r.Produto).Single();
             Assert.Equal(7, retirada.Produto.Id);
+        }
+    }
+
+    // The gatehouse registers as their mapping attributes alone describe them.
+    private class PortariaContext(SqliteConnection connection) : DbContext
+    {
+        public DbSet<PortariaChaveRegistro> Chaves => Set<PortariaChaveRegistro>();
+        public DbSet<PortariaCrachaRegistro> Crachas => Set<PortariaCrachaRegistro>();
+
+        protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(connection);
+    }
+
+    [Fact]
+    public void KeyAndBadgeRegistrationsRoundTripWithTheirEvents()
+    {
+        using var connection = new SqliteConnection("Data Source=:memory:");
+        connection.Open();
+
+        using (var context = new PortariaContext(connection))
+        {
+            context.Database.EnsureCreated();
+            context.Chaves.Add(new PortariaChaveRegistro
+            {
+                CHAVE_LOCAL = "Almoxarifado", CHAVE_NUMERO = "12",
+                Eventos = [new PortariaEvento { DESCRICAO_EVENTO = "Retirada", OBSERVACAO = "" }]
+            });
+            context.Crachas.Add(new PortariaCrachaRegistro
+            {
+                NUM_CRACHA = "0042", Eventos = [new PortariaEvento { DESCRICAO_EVENTO = "Entrada", OBSERVACAO = "" }]
+            });
+            context.SaveChanges();
+        }
+
+        using (var context = new PortariaContext(connection))
+        {
+            var chave = context.Chaves.Include(c => c.Eventos).Single();
+            Assert.Equal("12", chave.CHAVE_NUMERO);
+            Assert.Equal(chave.CHAVE_REGISTROID, Assert.Single(chave.Eventos).CHAVE_REGISTROID);
+            var cracha = context.Crachas.Include(c => c.Eventos).Single();
+            Assert.Equal(cracha.CRACHA_REGISTROID, Assert.Single(cracha.Eventos).CRACHA_REGISTROID);
         }
     }
 }

@@ -12,10 +12,11 @@ public static class SystemInfoService
     {
         // Checks run in order and the first match wins.
         if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows)) return TargetOSTypeEnum.Windows;
+        // Android has no built-in OSPlatform constant, so the name is created here.
+        // It comes before Linux, which Android also reports.
+        if(RuntimeInformation.IsOSPlatform(OSPlatform.Create("ANDROID"))) return TargetOSTypeEnum.Android;
         if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux)) return TargetOSTypeEnum.Linux ;
         if(RuntimeInformation.IsOSPlatform(OSPlatform.OSX)) return TargetOSTypeEnum.MacOS;
-        // Android has no built-in OSPlatform constant, so the name is created here.
-        if(RuntimeInformation.IsOSPlatform(OSPlatform.Create("ANDROID"))) return TargetOSTypeEnum.Android;
         // Reached when none of the checks match. The OSX enum member is never returned.
         return TargetOSTypeEnum.Unknown;
     }

@@ -23,7 +23,6 @@ public class AppVersao
     /// Sistema suportado (Web, Windows, Android, iOS)
     /// </summary>
     [Required]
-    [MaxLength(50)]
     [Column("TARGET_OS")]
     public int TargetOS { get; set; }
 

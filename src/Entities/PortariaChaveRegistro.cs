@@ -6,10 +6,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Domain.Entities
 {
     /// <summary>
-    /// NotMapped takes precedence, so the Table name is ignored and this type is not part of the
-    /// model.
+    /// Key register; new keys start active and take local time at construction.
     /// </summary>
-    [NotMapped]
     [Table("TB_CHAVE_REGISTRO")]
     public class PortariaChaveRegistro
     {
@@ -38,6 +36,7 @@ namespace Domain.Entities
         public DateTime DATACADASTRO { get; set; } = DateTime.Now;
 
         // Navegação
+        [ForeignKey("CHAVE_REGISTROID")]
         public ICollection<PortariaEvento> Eventos { get; set; }
     }
 }

@@ -28,6 +28,7 @@ namespace Domain.Entities
         public DateTime DATACADASTRO { get; set; } = DateTime.Now;
 
         // Navegação
+        [ForeignKey("CRACHA_REGISTROID")]
         public ICollection<PortariaEvento> Eventos { get; set; }
     }
 }
