@@ -7,8 +7,7 @@ namespace Domain.Tests;
 
 public class MappingTests
 {
-    // A context as the calling program holds it: it declares the RetirarEpi to Produto relation
-    // on Produto.CProd, as RetirarEpi's comment leaves to it.
+    // The SQLite tables as their mapping attributes alone describe them.
     private class EpiContext(SqliteConnection connection) : DbContext
     {
         public DbSet<Departamento> Departamentos => Set<Departamento>();
@@ -18,10 +17,6 @@ public class MappingTests
         public DbSet<RetirarEpi> Retiradas => Set<RetirarEpi>();
 
         protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(connection);
-
-        protected override void OnModelCreating(ModelBuilder modelBuilder) =>
-            modelBuilder.Entity<RetirarEpi>().HasOne(r => r.Produto).WithMany()
-                .HasForeignKey(r => r.CProd).HasPrincipalKey(p => p.CProd);
     }
 
     [Fact]

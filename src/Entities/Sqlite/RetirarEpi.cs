@@ -1,5 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
 
 namespace Domain.Entities.Sqlite;
 
@@ -7,6 +9,7 @@ namespace Domain.Entities.Sqlite;
 /// Records a withdrawal of protective equipment.
 /// </summary>
 [Table("RETIRAR_EPI")]
+[EntityTypeConfiguration(typeof(RetirarEpiConfiguration))]
 public class RetirarEpi
 {
     [Key]
@@ -37,8 +40,17 @@ public class RetirarEpi
     public Funcionario Funcionario { get; set; }
 
     /// <summary>
-    /// CProd is a string used as the key for Produto.
+    /// CProd is a string matched against Produto.CProd, not against its integer Id.
     /// </summary>
     [ForeignKey("CProd")]
     public Produto Produto { get; set; }
+}
+
+/// <summary>
+/// Pairs RetirarEpi.CProd with Produto.CProd, a principal key data annotations cannot declare.
+/// </summary>
+public class RetirarEpiConfiguration : IEntityTypeConfiguration<RetirarEpi>
+{
+    public void Configure(EntityTypeBuilder<RetirarEpi> builder) =>
+        builder.HasOne(r => r.Produto).WithMany().HasForeignKey(r => r.CProd).HasPrincipalKey(p => p.CProd);
 }
