@@ -197,8 +197,9 @@ public class EPLT
     public string? OperadorInc { get; set; }
     
     /// <summary>
-    /// The creation stamp is kept separately from the last-change stamp that starts at 181. Updates
-    /// should leave these three fields unchanged.
+    /// The creation stamp (OperadorInc, DataAlterInc, HoraAlterInc) is kept separately from the
+    /// last-change stamp in Operador, DataAlter and HoraAlter. Updates should leave these three
+    /// fields unchanged.
     /// </summary>
     [Column("DATA_ALTER_INC")]
     public DateTime? DataAlterInc { get; set; }
